@@ -1,6 +1,7 @@
 namespace XDGDateTimeBlankDateCalendarCase.Tests
 {
     using System;
+    using System.Collections.Generic;
     using Xunit;
 
     /// <summary>
@@ -24,6 +25,21 @@ namespace XDGDateTimeBlankDateCalendarCase.Tests
                     Assert.Equal("nullDate", item.SampleName);
                     Assert.Null(item.Date);
                 });
+        }
+
+        [Fact]
+        public void SelectingARecordShowsItInTheDetailsAndNullKeepsTheSelection()
+        {
+            ViewModel vm = new ViewModel();
+            SampleData nullDate = vm.Data[1];
+            List<string> changed = new List<string>();
+            vm.DetailsViewModel.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+
+            vm.SetSelectedItemAsync(nullDate);
+            vm.SetSelectedItemAsync(null);
+
+            Assert.Same(nullDate, vm.DetailsViewModel.SelectedDataItem);
+            Assert.Equal(new[] { "SelectedDataItem" }, changed);
         }
     }
 }
