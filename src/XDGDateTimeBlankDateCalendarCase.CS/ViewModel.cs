@@ -61,10 +61,7 @@ namespace XDGDateTimeBlankDateCalendarCase
         {
             if (null != item)
             {              
-                if (null != item)
-                {
-                    this.DetailsViewModel.SetSelectedItemAsync(item);
-                }    
+                this.DetailsViewModel.SetSelectedItemAsync(item);
             }
         }
     }
